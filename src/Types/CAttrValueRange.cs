@@ -1,8 +1,6 @@
 using System;
 using Types;
-using GDeviceDriver;
 using DeviceDriverAccess;
-using SDKTYPELIBLib;
 
 namespace DeviceDriver.Types
 {

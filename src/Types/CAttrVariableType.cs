@@ -17,10 +17,10 @@ namespace DeviceDriver.Types
         }
         public virtual Object Clone()
         {
-            // RefClone runs on this instance and not on the clone, so any reallocated field ends
-            // up in the original while the clone keeps the old reference.
-            Object clone = MemberwiseClone();
-            RefClone();
+            // RefClone runs on the clone, so its reallocated fields are its own and the original
+            // keeps its references.
+            CAttributeValueBase clone = (CAttributeValueBase)MemberwiseClone();
+            clone.RefClone();
             return clone;
         }
         protected virtual void   RefClone()

@@ -9,16 +9,11 @@ namespace DeviceDriver
 		
 		public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 		{
-			/// <summary>
-			/// Used only for debug messages when a mode change invalidates cached parameters.
-			/// </summary>
-			private static readonly log4net.ILog log;
 
 			/// <summary>
 			/// Refresh action for the linearisation-table-mode attribute. Only the online index is
 			/// checked against the device; for any other idx the method just clears the
-			/// not-yet-computed flag. Nothing is destroyed or reloaded when RefreshMode is
-			/// VariableValuesAreUploadedOnDemand.
+			/// not-yet-computed flag. Nothing is destroyed or reloaded in a refresh run.
 			/// </summary>
 			private static void StartCompute_attrIdx_DTMObjects_0_REFRESH17_LinearisationTableMode_refresh_cil_refresh_relation_attr(CAttributeComputation me,Types.eAttributeIdx attr,global::Types.eOnOfflineIdx idx)
 			{
@@ -28,8 +23,8 @@ namespace DeviceDriver
 				    { // CIL2
 				// These lines of code must be copied into every cil action for the refresh method
 				
-				//Do not BCL refresh in case of RefreshMode = VariableValuesAreUploadedOnDemand
-				if(me.m_DeviceInteraction.RefreshMode != Types.eDeviceInteractionRefreshMode.VariableValuesAreUploadedOnDemand)
+				//Do not BCL refresh in a refresh run
+				if(me.m_DeviceInteraction.RefreshMode != DIElems.EventOccurReason.RefreshMode)
 				{ // BCL
 				
 					// Both casts assume the stored values are CAttrValueEnum1; a value of another

@@ -1,13 +1,5 @@
-using Error = Types.Error;
 using Types;
-using DataStore;
-using DeviceDriver.Other;
-using DDConnection.AddOns;
-using System.Windows.Forms;
 using DeviceDriver;
-using ProcessDataMonitor;
-using Siemens.SimaticPDM.SDK;
-using MethodHandling;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 

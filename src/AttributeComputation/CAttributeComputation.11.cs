@@ -13,8 +13,7 @@ namespace DeviceDriver.AttributeComputation
         #region "Method Implementation:Parameter + Attribute"
         /// <summary>
         /// Computes the handling attribute for this analog-input parameter for the given online or
-        /// offline index. The result is always either Disabled or ReadOnly; this method never
-        /// yields an editable handling. C# binds &amp;&amp; tighter than ||, so the test reads as
+        /// offline index. The result is always either Disabled or ReadWrite. C# binds &amp;&amp; tighter than ||, so the test reads as
         /// ((dataset state 0, or write lock 1 with bit 7 of the actual mode set) and status locking
         /// 3 or 4), or download active 1.
         /// </summary>
@@ -32,7 +31,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		// The Calculated flag is cleared only after the new handling value is stored. This keeps
 		// the flag from being dropped while the attribute still holds the previous result.
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
@@ -48,7 +47,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM31_LO_LO_PRI_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {		
 		// Example: dataset state 1 and write lock 0 fail the first group, so the result is
-		// ReadOnly unless download active is 1.
+		// ReadWrite unless download active is 1.
 		if(((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value== 0)  // Download Pending   
 		|| ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value== 1)   // Lock Enable  
 		&& ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128)!=0))) // Bit 7 ( LO) 
@@ -57,7 +56,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }
@@ -69,7 +68,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM32_LO_LO_LIM_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {		
 		// Example: dataset state 0 with status locking 2 fails the second group. The result is
-		// then ReadOnly, unless download active is 1.
+		// then ReadWrite, unless download active is 1.
 		if(((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value== 0)  // Download Pending   
 		|| ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value== 1)   // Lock Enable  
 		&& ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128)!=0))) // Bit 7 ( LO) 
@@ -78,7 +77,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }
@@ -99,7 +98,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }
@@ -117,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }
@@ -135,7 +134,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }
@@ -154,7 +153,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }
@@ -176,7 +175,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }
@@ -194,7 +193,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }
@@ -212,14 +211,13 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
-        /// Uses the same rule for the block 1 OUT value field. It gives Disabled or ReadOnly only,
-        /// so this field is never shown writable by this method.
+        /// Uses the same rule for the block 1 OUT value field. It gives Disabled or ReadWrite only.
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM8_OUT2_VALUE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {		
@@ -231,7 +229,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }
@@ -249,7 +247,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }
@@ -272,7 +270,7 @@ namespace DeviceDriver.AttributeComputation
 		|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value== 1)   // 1 = Disabled  
 			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Disabled;
 		else
-			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+			((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.Calculated);
 		me.AttributeInformObservers(attr, idx);
         }

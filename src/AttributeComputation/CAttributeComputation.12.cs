@@ -2,20 +2,9 @@ using System.Runtime.CompilerServices;
 using System.Xml.XPath;
 
 using Types;
-using AttributeDataItem;
-using CommonProjectTypes;
-using DebuggerLayer;
-using DeviceDriver.Assist;
-using DeviceDriver.AttributeComputation.Assist;
-using DeviceDriver.ByteConversions;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceInteraction.Exceptions;
-using DeviceDriver.Elements.CONDITIONALS;
 using DeviceDriver.Types;
-using Devices;
-using DRAWNType;
 using SDKFFPROTOCOLLib;
-using SDKTYPELIBLib;
 
 
 namespace DeviceDriver.AttributeComputation

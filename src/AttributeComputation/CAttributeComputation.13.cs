@@ -2,8 +2,6 @@ using Types;
 using DeviceDriver.Types;
 using DeviceDriverAccess;
 using SDKFFPROTOCOLLib;
-using CWBaseDefinitions;
-using SDKTYPELIBLib;
 namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

@@ -1,22 +1,10 @@
 using System.Xml.XPath;
 
-using DDAccess;
 
-using DDInterface;
 
-using DebuggerLayer;
 
 using DeviceDriver;
-using DeviceDriver.CommonConstants;
-using DeviceDriver.ComObjectAccess;
-using DeviceDriver.ConstantFunctions;
-using DeviceDriver.Debug;
-using DeviceDriver.DeviceCommunication;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceManager;
-using DeviceDriver.ExceptionManager;
-using DeviceDriver.Extension;
-using DeviceDriver.SupportFunctions;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,6 +1,5 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.ParameterInteraction;
 
 namespace DeviceDriver.AttributeComputation  
 {

@@ -1,9 +1,7 @@
 using DeviceDriver;
 using Types;
-using DeviceDriver.DataStructure;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Constants;
 
 
 //####################

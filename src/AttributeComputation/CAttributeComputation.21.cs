@@ -2,13 +2,6 @@ using Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.AttributeComputation.Handling;
-using ddmethodsparse;
-using DOMAccess;
-using DDObjects;
-using DeviceDriver.Methods;
-using DeviceDriver.COMWrapper;
-using DeviceDriver.DevDataStorage;
 #pragma warning disable 1591
 
 namespace DeviceDriver.AttributeComputation

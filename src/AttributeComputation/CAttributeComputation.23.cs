@@ -1,10 +1,7 @@
 using System.Xml.Serialization;
 using DeviceDriver;
-using DeviceDriver.Combinations;
 using DeviceDriver.Types;
-using DeviceDriver.DD;
 using SDKFFPROTOCOLLib;
-using SDKTYPELIBLib;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,17 +1,6 @@
-using DEV_SM_Comm_Debug;
-using OPCTypeSystemLib;
-using DeviceDriver.Database;
-using ProgramData;
 using DeviceDriver.Types;
-using LanguageResourceHandling;
-using StringHelpers;
-using Paths;
-using DataBase;
-using XMLDeviceModel;
 using DeviceDriver.DeviceInteraction;
-using Tracer;
 using Types;
-using System.Windows.Forms;
 
 
 namespace DeviceDriver.AttributeComputation
@@ -21,13 +10,9 @@ namespace DeviceDriver.AttributeComputation
   /// All device values are read through the same online/offline index that is passed in. The
   /// outcome is always either Hidden or Readonly.
   /// </summary>
-  public class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+  public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
 
-    /// <summary>
-    /// This holds the source of every device parameter value that the handling rules read.
-    /// </summary>
-    private CProducerConsumer m_DeviceInteraction;
 
     // --------------------------------------------------------------------------
     private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)

@@ -1,5 +1,3 @@
-using Oasys_BL;
-using DeviceDriver.Oasys_BL;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
  

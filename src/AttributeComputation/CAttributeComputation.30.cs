@@ -2,14 +2,7 @@ using System;
 using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DataStorage;
-using DeviceDriver.Methods;
-using ScriptExecutor;
 using Types;
-using AttributeDescriptions;
-using Win32;
-using DeviceDriver.License;
-using Sdkfflib;
     
 
 

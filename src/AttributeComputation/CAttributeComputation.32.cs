@@ -1,10 +1,8 @@
-using SDKTYPELIBLib;
 using SDKFFPROTOCOLLib;
 using DeviceDriverAccess;
 using EDDEngineTypes;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Resources;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,21 +1,8 @@
-using DeviceDriver.AttributeValues;
-using DeviceDriver.Exceptions;
 using DeviceDriver.Types;
 using Types;
-using DeviceDriver.AttributeAccess_ForDDMethods;
-using DeviceDriver.AttributeComputationHelper;
-using DeviceDriver.FaultCodes;
-using DeviceDriver.AttributeComputationTypes;
 using DeviceDriver;
-using DeviceDriver.DDServicesErrors;
-using TAttrValue = DeviceDriver.Types.tAttributeValue;
 using System.Numerics;
-using DeviceDriver.BufferedDeviceInteractions;
-using DeviceInteractionErrors;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.AttributeValuesCalculation;
-using DD_IDENT_PROT;
-using DeviceDriver.DDParameterTypes;
 
 namespace DeviceDriver.AttributeComputation
 {

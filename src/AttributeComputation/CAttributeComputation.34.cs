@@ -1,10 +1,4 @@
 using Types;
-using DeviceDriver.Attributes;
-using DeviceDriver.DeviceAttributeClasses;
-using DeviceDriver.Parameters;
-using DeviceDriver.ParameterClasses;
-using DeviceDriver.MethodClasses;
-using DeviceDriver.Variables;
 using DeviceDriver.Types;
 
 using DeviceDriver.DeviceInteraction;

@@ -1,8 +1,5 @@
-using Debugging;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Parameter2ValueUnit;
-using ScadaTypeInfo;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -3,10 +3,7 @@ using log4net;
 using log4net.Config;
 
 using DeviceDriver.Types;
-using GenEnum;          // so we can use the global enumerations
 using Types;            // so we can use the local enumerations
-using CycleCounters;    // so we can use the Cycle counters
-using MethodError;      // so we can use common error numbers
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -36,7 +33,7 @@ namespace DeviceDriver.AttributeComputation
       // is also left as it is, so a type change made during that time goes unnoticed until a later
       // refresh with refresh enabled.
       if (idx == global::Types.eOnOfflineIdx.Online &&
-          DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode.eRefreshOff !=
+          DeviceDriver.DeviceInteraction.EventOccurReason.RefreshMode !=
           me.m_DeviceInteraction.RefreshMode)
       {
         // The explicit casts throw InvalidCastException if either the parameter store or the

@@ -7,8 +7,6 @@ namespace DeviceDriver.AttributeComputation
 {
 public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods 
 {
-	// Log4Net Instanz f&uuml;r Logausgabe &uuml;ber Log4Net 
-	private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
 
 	/// <summary>
 	/// Starts computing the DeviceAttribute Attribute1.
@@ -23,7 +21,7 @@ public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMet
 			// During a user-triggered refresh, the dependents are not destroyed and the cache is
 			// not updated, so a value change seen in this pass still counts as new on a later
 			// non-user pass.
-			if(me.m_DeviceInteraction.RefreshMode != eRefresh.REFRESH_BY_USER)
+			if(me.m_DeviceInteraction.RefreshMode != EventOccurReason.RefreshMode)
 			{
 				// The cast requires the parameter to hold a CAttrValueEnum2. A different value
 				// type makes the explicit cast throw InvalidCastException.
@@ -107,7 +105,7 @@ public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMet
 	{
 		if(idx == eOnOfflineIdx.OFFLINE)
 		{
-			if(me.m_DeviceInteraction.RefreshMode != eRefresh.REFRESH_BY_USER)
+			if(me.m_DeviceInteraction.RefreshMode != EventOccurReason.RefreshMode)
 			{
 				CAttrValueEnum2 source_attr_value_casted = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM93_DENSITY_UNIT_EASY, idx);
 
@@ -144,7 +142,7 @@ public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMet
 	{
 		if(idx == eOnOfflineIdx.OFFLINE)
 		{
-			if(me.m_DeviceInteraction.RefreshMode != eRefresh.REFRESH_BY_USER)
+			if(me.m_DeviceInteraction.RefreshMode != EventOccurReason.RefreshMode)
 			{
 				CAttrValueEnum1 source_attr_value_casted = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM115_DISPLAY_MAINLINE_FORMAT, idx);
 
@@ -178,7 +176,7 @@ public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMet
 	{
 		if(idx == eOnOfflineIdx.OFFLINE)
 		{
-			if(me.m_DeviceInteraction.RefreshMode != eRefresh.REFRESH_BY_USER)
+			if(me.m_DeviceInteraction.RefreshMode != EventOccurReason.RefreshMode)
 			{
 				CAttrValueEnum1 source_attr_value_casted = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM103_ELECTRIC_DELTA_P_CONTROL, idx);
 
@@ -215,7 +213,7 @@ public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMet
 	{
 		if(idx == eOnOfflineIdx.OFFLINE)
 		{
-			if(me.m_DeviceInteraction.RefreshMode != eRefresh.REFRESH_BY_USER)
+			if(me.m_DeviceInteraction.RefreshMode != EventOccurReason.RefreshMode)
 			{
 				// The flow type lives in the Dp flow block, not in the pressure calibration block
 				// read by the other methods here.
@@ -265,7 +263,7 @@ public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMet
 	{
 		if(idx == eOnOfflineIdx.OFFLINE)
 		{
-			if(me.m_DeviceInteraction.RefreshMode != eRefresh.REFRESH_BY_USER)
+			if(me.m_DeviceInteraction.RefreshMode != EventOccurReason.RefreshMode)
 			{
 				CAttrValueEnum2 source_attr_value_casted = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Dp_Flow_Block_0_PARAM17_FLOW_UNIT, idx);
 
@@ -301,7 +299,7 @@ public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMet
 	{
 		if(idx == eOnOfflineIdx.OFFLINE)
 		{
-			if(me.m_DeviceInteraction.RefreshMode != eRefresh.REFRESH_BY_USER)
+			if(me.m_DeviceInteraction.RefreshMode != EventOccurReason.RefreshMode)
 			{
 				CAttrValueEnum1 source_attr_value_casted = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM114_GENERIC_DEVICE_TYPE, idx);
 
@@ -343,7 +341,7 @@ public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMet
 	{
 		if(idx == eOnOfflineIdx.OFFLINE)
 		{
-			if(me.m_DeviceInteraction.RefreshMode != eRefresh.REFRESH_BY_USER)
+			if(me.m_DeviceInteraction.RefreshMode != EventOccurReason.RefreshMode)
 			{
 				CAttrValueEnum1 source_attr_value_casted = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM43_LEVEL_ADJUSTMENT, idx);
 
@@ -385,7 +383,7 @@ public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMet
 	{
 		if(idx == eOnOfflineIdx.OFFLINE)
 		{
-			if(me.m_DeviceInteraction.RefreshMode != eRefresh.REFRESH_BY_USER)
+			if(me.m_DeviceInteraction.RefreshMode != EventOccurReason.RefreshMode)
 			{
 				CAttrValueEnum1 source_attr_value_casted = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM92_LEVEL_ADJUST_MODE_EASY, idx);
 
@@ -428,7 +426,7 @@ public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMet
 	{
 		if(idx == eOnOfflineIdx.OFFLINE)
 		{
-			if(me.m_DeviceInteraction.RefreshMode != eRefresh.REFRESH_BY_USER)
+			if(me.m_DeviceInteraction.RefreshMode != EventOccurReason.RefreshMode)
 			{
 				// The density is a Real4, so the comparison is an exact floating-point equality.
 				// Any tiny difference counts as a change.

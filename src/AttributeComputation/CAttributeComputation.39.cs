@@ -2,11 +2,6 @@ namespace DeviceDriver.AttributeComputation
 {
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
-    /// <summary>
-    /// Shared logger for the refresh handlers below. Each handler writes one debug line whenever it
-    /// discards dependent parameters.
-    /// </summary>
-    private static readonly log4net.ILog log;
 
     #region REFRESH12_HighLevelEasy_refresh
     /// <summary>
@@ -24,7 +19,7 @@ namespace DeviceDriver.AttributeComputation
         // In ONLINE refresh mode nothing is compared or discarded. The stored attribute is also
         // left unchanged, so the next offline run still compares against the value from before the
         // online period.
-        if (me.m_DeviceInteraction.RefreshMode != Types.eOnlineInteraction.ONLINE)
+        if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.EventOccurReason.RefreshMode)
         {
           Types.CAttrValueReal4 param_value = (Types.CAttrValueReal4)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___pressure_cal_basic_0_PARAM99_HIGH_LEVEL_EASY, idx);
           // The attribute keeps the last value seen, so the comparison is between this run and the
@@ -64,7 +59,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if (idx == global::Types.eOnOfflineIdx.Ep)
       {
-        if (me.m_DeviceInteraction.RefreshMode != Types.eOnlineInteraction.ONLINE)
+        if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.EventOccurReason.RefreshMode)
         {
           Types.CAttrValueReal4 param_value = (Types.CAttrValueReal4)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___pressure_cal_basic_0_PARAM100_LOW_LEVEL_EASY, idx);
           Types.CAttrValueReal4 old_param_value = (Types.CAttrValueReal4)me.AttributeGetValue(attr, idx);
@@ -99,7 +94,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if (idx == global::Types.eOnOfflineIdx.Ep)
       {
-        if (me.m_DeviceInteraction.RefreshMode != Types.eOnlineInteraction.ONLINE)
+        if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.EventOccurReason.RefreshMode)
         {
           Types.CAttrValueEnum2 param_value = (Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___pressure_cal_basic_0_PARAM90_HEIGHT_UNIT_EASY, idx);
           Types.CAttrValueEnum2 old_param_value = (Types.CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -133,7 +128,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if (idx == global::Types.eOnOfflineIdx.Ep)
       {
-        if (me.m_DeviceInteraction.RefreshMode != Types.eOnlineInteraction.ONLINE)
+        if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.EventOccurReason.RefreshMode)
         {
           Types.CAttrValueUnsignedInteger1 param_value = (Types.CAttrValueUnsignedInteger1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___pressure_cal_basic_0_PARAM48_LINEARISATION_TABLE_INDEX, idx);
           Types.CAttrValueUnsignedInteger1 old_param_value = (Types.CAttrValueUnsignedInteger1)me.AttributeGetValue(attr, idx);
@@ -166,7 +161,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if (idx == global::Types.eOnOfflineIdx.Ep)
       {
-        if (me.m_DeviceInteraction.RefreshMode != Types.eOnlineInteraction.ONLINE)
+        if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.EventOccurReason.RefreshMode)
         {
           Types.CAttrValueEnum1 param_value = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___pressure_cal_basic_0_PARAM51_LINEARISATION_TABLE_EDIT, idx);
           Types.CAttrValueEnum1 old_param_value = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);

@@ -7,8 +7,6 @@ namespace DeviceDriver.AttributeComputation {
     /// Implementation of IAttributeComputationDirect_ForDDMethods
     /// </summary>
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
-        private DeviceInteraction.CProducerConsumer m_DeviceInteraction;
-        private static readonly ILog log = LogManager.GetLogger("Driver");
 
         #region Auto-generated code, everything between #line x "xyz" and #line default
         //*auto_generated_begin: 094d488a84d19ec0d943435313521f02*
@@ -25,11 +23,11 @@ namespace DeviceDriver.AttributeComputation {
         private static void StartCompute_attrIdx_DTMObjects_0_REFRESH18_OperatingMode_refresh_cil_refresh_relation_attr(CAttributeComputation me,
             DeviceDriver.Types.eAttributeIdx attr,
             global::Types.eOnOfflineIdx idx) {
-            // Runs only for the online instance and only when the refresh mode is not
-            // FastReconnect. Offline calls and fast reconnects skip the whole comparison and
+            // Runs only for the online instance and only outside a refresh run. Offline calls
+            // and refresh runs skip the whole comparison and
             // invalidation, but still reach the final flag clear, so a hasChanged flag never stays
             // set after this method.
-            if ( idx==eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode!=eRefreshMode.FastReconnect ) {
+            if ( idx==eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode!=DeviceDriver.DeviceInteraction.EventOccurReason.RefreshMode ) {
                 // Takes the operating mode currently held for the device parameter as the
                 // reference value. The cast assumes an enum value. If the parameter yields another
                 // type, the cast throws before anything is destroyed or stored.
@@ -266,7 +264,7 @@ namespace DeviceDriver.AttributeComputation {
                 }
             }
             // Clearing hasChanged acknowledges this refresh on every path, including offline,
-            // FastReconnect and unchanged-mode calls.
+            // refresh runs and unchanged-mode calls.
             me.AttributeDelFlags(attr,idx,tAttributeFlags.hasChanged);
 
         }

@@ -1,11 +1,6 @@
 using log4net;
-using Utilities;
-using DeviceDriver.OperationStatusData;
-using LibraryResources;
 using DeviceDriver.Types;
 using Types;
-using DeviceDriver.Parameters;
-using DeviceDriver.Methods;
 using System.Reflection;
 using DeviceDriver.DeviceInteraction;
 
@@ -14,11 +9,6 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         #region fields
-        /// <summary>
-        /// There is one logger per class, named after the declaring type. Debug output from the
-        /// discard appears under that name.
-        /// </summary>
-        private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
         #endregion
 
         /// <summary>
@@ -34,7 +24,7 @@ namespace DeviceDriver.AttributeComputation
             // clearing the flag. Only an offline data set with a partial refresh mode can carry
             // values that are stale relative to a changed lock status.
             if ((eOnOfflineIdx.offline == idx)
-            && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.FullRefresh))
+            && (me.m_DeviceInteraction.RefreshMode != EventOccurReason.RefreshMode))
             {
                 // This is the current lock status taken from the resource block parameter of the
                 // same data set. It is compared against the attribute below, and on a change it

@@ -3,13 +3,7 @@ using System.Diagnostics;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DataInterface;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.ValueType;
-using DeviceDriver.Buffer;
-using DeviceDriver.FMConfiguration;
-using DeviceDriver.DeviceCommunication;
-using DeviceDriver.DeviceFunctionality;
 using log4net;
 namespace DeviceDriver.AttributeComputation
 {
@@ -22,7 +16,6 @@ namespace DeviceDriver.AttributeComputation
     /// </history>
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
         internal static readonly tAttribute_const[] Attribute_const;
         #region Constructor
         #endregion

@@ -1,25 +1,10 @@
 namespace DeviceDriver.AttributeComputation
 {
-    using CCI.Sdk.Core.Specification;
-    using DeviceDriver.AttrValues;
-    using DeviceDriver.Helpers;
-    using DeviceDriver.Managers;
     using DeviceDriver.Types;
     using global::Types;
-    using MWParameterAccess.DataAccessAttributes;
-    using MWParameterAccess.DataAccessDBase;
-    using MWParameterAccess.DataAccessObject;
-    using MWParameterAccess.ProductIF;
-    using MWParameterAccess.States;
-    using MWParameterAccess.Utils;
     using System;
-    using IDataAccessUnit = MWParameterAccess.DataAccessObject.IDataAccessUnit;
 
-    using ProductTypes = MWParameterAccess.ProductIF.Types;
     
-    using DTM = DeviceDriver.DTM.DeviceTypeHandling;
-    using RelationDef = MWParameterAccess.Server.AttributeDefinition;
-    using DeviceDriver.DTM;
 
     /// <summary>
     /// Realisierung der Methoden der Berechnungsschnittstelle.	
@@ -404,10 +389,10 @@ namespace DeviceDriver.AttributeComputation
                     // its values for the new unit are discarded instead.
                     default:
                         { // other devices are offline
-                            // When RefreshMode is 1, the offline values are left exactly as they
+                            // In a refresh run, the offline values are left exactly as they
                             // are, still in the old unit. Any other RefreshMode value, including
                             // 0, destroys them.
-                            if (me.m_DeviceInteraction.RefreshMode != 1)
+                            if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.EventOccurReason.RefreshMode)
                             {
                                 // This list must name the same parameters as the conversion blocks
                                 // in the device case. A parameter that is converted online but not
@@ -456,18 +441,47 @@ namespace DeviceDriver.AttributeComputation
                             }
                         }
                         // The offline case ends here whether the values were discarded or kept
-                        // because RefreshMode was 1.
+                        // because a refresh run was on.
                         break;
                 } // end switch (idx)
             }
 
             // This runs on every path: after conversion, after the skip during up/download, after
-            // the destroy list, after RefreshMode 1, and when the units are equal or fromUnitID is
+            // the destroy list, in a refresh run, and when the units are equal or fromUnitID is
             // 0. The relation change therefore counts as handled exactly once per call.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.atfChangedByRelation); // it is done, reset flag
             // Observers are informed only after the flag is cleared, so any reader reacting to the
             // notification sees the attribute as no longer changed by the relation.
             me.AttributeInformObservers(attr, idx);                     // notify observers about this AttributeValue
+        }
+    
+
+        /// <summary>
+        /// Resolves the unit id for the current OUT_UNIT_EASY value and stores it in the attribute.
+        /// It returns the previous stored id in oldUnit and the newly resolved id in newUnit.
+        /// newUnit stays 0 when the value has no entry in the enum list.
+        /// </summary>
+        private static void StartCompute_attrIdx_DTMObjects_0_UNIT5_OutUnitEasy_relation_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref UInt16 newUnit, ref UInt16 oldUnit)
+        {
+            newUnit = 0;
+            UInt32 vk = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM91_OUT_UNIT_EASY, (eOnOfflineIdx)idx)).value;
+            eAttributeIdx ak = DeviceDriver.AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(974, 8);
+            if (Attribute_const[(int)ak].StartCompute != null) Attribute_const[(int)ak].StartCompute(me, ak, idx);
+            CAttrValueEnumList e_tmp = (CAttrValueEnumList)me.AttributeGetValue(ak, (eOnOfflineIdx)idx);
+            Int32 itemno = e_tmp.GetItem_ItemNo(vk);
+            if (itemno != -1)
+            {
+                eAttributeIdx a = (eAttributeIdx)(UInt32)e_tmp.GetItem_Label((UInt16)itemno);
+                CAttrValueStringId e = (CAttrValueStringId)me.AttributeGetValue(a, (eOnOfflineIdx)idx);
+                newUnit = (UInt16)e.value;
+            }
+            oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, (eOnOfflineIdx)idx)).value;
+            ((CAttrValueStringId)me.AttributeGetValue(attr, (eOnOfflineIdx)idx)).value = newUnit;
+            if (informObserver)
+            {
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.atfChangedByRelation);
+                me.AttributeInformObservers(attr, idx);
+            }
         }
     }
 

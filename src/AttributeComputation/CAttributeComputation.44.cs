@@ -1,8 +1,4 @@
 using Types;
-using TypeUnion;
-using CWBaseDefinitions;
-using CWComDefinitions;
-using DDLDefinitions;
 
 using DeviceDriver;
 using DeviceDriver.Types;

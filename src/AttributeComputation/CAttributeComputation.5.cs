@@ -6,7 +6,6 @@ namespace DeviceDriver.AttributeComputation
 {
     using DeviceDriver;
     using DeviceDriver.Types;
-    using DeviceDriver.Target;
     using DeviceDriver.DeviceInteraction;
     using OnOffline = global::Types.eOnOfflineIdx;
     using Param = DeviceDriver.Types.eParamIdx;

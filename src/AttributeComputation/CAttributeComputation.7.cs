@@ -2,7 +2,6 @@ namespace DeviceDriver.AttributeComputation
 {
     using DeviceDriver.Types;
     using Types;
-    using CommunicationTypes;
     using global::Types;
 
     /// <summary>

@@ -1,9 +1,6 @@
 using Types;
-using Types.AttributeStrings;
 
 using DeviceDriver.Types;
-using DeviceDriver.Exception;
-using DeviceDriver.AttributeHandling;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation

@@ -12,7 +12,7 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: Start indicate simulate <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM9_SIMULATE1_SIMULATE_STATUS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
@@ -23,9 +23,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
-            // Only Hidden or ReadOnly is ever assigned, so this setting is never offered as
-            // writable. The default-not-writable flag is cleared after the handling value is set,
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+            // Only Hidden or ReadWrite is ever assigned. The default-not-writable flag is cleared after the handling value is set,
             // so the computed handling replaces the default.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Observers are told last, so they see both the new handling value and the cleared
@@ -36,7 +35,7 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: Start simulated value <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
@@ -46,8 +45,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
-            // This clears the default flag so that the ReadOnly or Hidden value computed above
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+            // This clears the default flag so that the ReadWrite or Hidden value computed above
             // decides how the setting is handled.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Notify only after both the value and the flag are final.
@@ -57,7 +56,7 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: Enable/disable <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
@@ -66,7 +65,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // This comes after the handling assignment, for the same reason as in the other
             // settings.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
@@ -77,16 +76,16 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: 100% <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM10_XD_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // The XD scale 100% value uses the same hide-or-read-only test. A write lock alone is
+            // The XD scale 100% value uses the same hide-or-read/write test. A write lock alone is
             // not enough: the block must also be in O/S and STATUS_LOCKING must be 3 or 4.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // This clears the default flag after the handling is decided.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Notify last so that observers read a consistent state.
@@ -96,16 +95,16 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: 0% <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM10_XD_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             // The same condition applies to the XD scale 0% value. WRITE_LOCK 1 with the block in
-            // Auto (O/S bit clear) and DATASETSTATE 1 gives ReadOnly.
+            // Auto (O/S bit clear) and DATASETSTATE 1 gives ReadWrite.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // This clears the default flag once the handling value is in place.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Observers are informed after both changes.
@@ -115,16 +114,16 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: % <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             // The XD units index follows the same rule. Any STATUS_LOCKING value other than 3 or 4
-            // leaves it read-only unless a download is active.
+            // leaves it read/write unless a download is active.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // This clears the default flag after the handling is set.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Notify only after the value and the flag are final.
@@ -134,7 +133,7 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: # <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM10_XD_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
@@ -143,7 +142,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // This clears the default flag after the handling is assigned.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Observers are notified last.
@@ -153,7 +152,7 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: 100% <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
@@ -162,7 +161,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // This clears the default flag after the handling is assigned.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Notify observers after all changes.
@@ -172,7 +171,7 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: 0% <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
@@ -181,7 +180,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // This clears the default flag once the handling is set.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Observers are informed last.
@@ -191,16 +190,16 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: % <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // The OUT units index uses the same condition. The result is ReadOnly whenever the
-            // condition is false, never writable.
+            // The OUT units index uses the same condition. The result is ReadWrite whenever the
+            // condition is false.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // This clears the default flag after the handling is decided.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Notify once the state is final.
@@ -210,7 +209,7 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: # <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM11_OUT_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
@@ -219,7 +218,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // This clears the default flag after the handling is set.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Observers are notified last.
@@ -229,16 +228,16 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: Grant... <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM12_GRANT_DENY1_GRANT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // Grant follows the same hide-or-read-only rule as the simulation and scale settings.
+            // Grant follows the same hide-or-read/write rule as the simulation and scale settings.
             // The test is evaluated again on every call, so there is no cached result.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // This clears the default flag after the handling is assigned.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Notify observers after both updates.
@@ -248,7 +247,7 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The DT: ...Deny <br />
         /// Description: <br />
-        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read only otherwise
+        /// *** permission *** invisible, if (DDC.DATASETSTATE = 0 or Resource.PARAM34 = 1 and Analog input.PARAM5 = O/S) and Resource.PARAM44 = 3 or 4, or if DTMObjects[0].LOCAL1 = 1; read/write otherwise
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_0_PARAM12_GRANT_DENY2_DENY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
@@ -257,7 +256,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Hidden;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // This clears the default flag after the handling is set.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.DefaultNotWritable);
             // Observers are informed last, once the value and the flag are final.

@@ -1,19 +1,9 @@
 #pragma warning disable C1570, C1572, C1573, C1574, C1591
-using DeviceDriver.DebugInfo;
 using DeviceDriver.Types;
-using DeviceDriver.Errors;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceSimple;
-using DeviceDriver.Parameter;
-using CWBaseDefinitions.Errors;
-using SDKPTLib;
-using SDKADLib_DT;
 using SDKFFPROTOCOLLib;
 using Types;
-using DeviceDriver.Helpers;
-using DeviceDriver.Methods;
 using System.Xml.Serialization;
-using ComDTM;
 
 namespace DeviceDriver.AttributeComputation
 {

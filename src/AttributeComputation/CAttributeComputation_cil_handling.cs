@@ -1,7 +1,4 @@
-using SDKTYPELIBLib;
-using utils_managed;
 using Types;
-using DeviceDriver.Utils;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 

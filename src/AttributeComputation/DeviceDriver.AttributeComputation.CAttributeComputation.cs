@@ -1,19 +1,5 @@
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.AttributeComputation.UDAL;
-using DeviceDriver.AttributeComputationBase;
-using DeviceDriver.CommandExecutorComputation;
-using DeviceDriver.CommonResource;
-using DeviceDriver.CWDevice.Communication;
-using DeviceDriver.CWDevice.Types;
-using DeviceDriver.DeviceAccess;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceModel;
-using DeviceDriver.ErrorHandling;
-using DeviceDriver.HIManagement;
-using DeviceDriver.MethodComputation;
-using DeviceDriver.MethodComputationBase;
-using DeviceDriver.ObjectManager;
-using DeviceDriver.ObjectManagerBase;
 using DeviceDriver.Types;
 using Types;
 

@@ -84,6 +84,21 @@ namespace DeviceDriver.Types
         protected CAttrValueSingleValueBase ()
         {
         }
+        /// <summary>An unsigned value as the device transfers it: size bytes, most significant first.</summary>
+        protected static byte[] UnsignedToBytes(UInt32 value, int size)
+        {
+            byte[] bytes = new byte[size];
+            for (int i = 0; i < size; i++)
+                bytes[i] = (byte)(value >> (8 * (size - 1 - i)));
+            return bytes;
+        }
+        protected static UInt32 UnsignedFromBytes(byte[] bytes, ref int position, int size)
+        {
+            UInt32 value = 0;
+            for (int i = 0; i < size; i++)
+                value = (value << 8) | bytes[position++];
+            return value;
+        }
     }
 
     public class CAttrValueAccessType : CAttrValueSingleValueBase, IAttrValueAccessType
@@ -174,6 +189,19 @@ namespace DeviceDriver.Types
                     (((myFlags[i] & tListItemFlags.isVariable) == tListItemFlags.isVariable) ? "is a Variable, " : "")+ "\n";
             }
             return result;
+        }
+        
+        /// <summary>Clears the given flags on every item.</summary>
+        public void ResetItem_Flags(tListItemFlags flags)
+        {
+            for (Int32 i = 0; i < myFlags.Length; i++)
+                myFlags[i] &= ~flags;
+        }
+        /// <summary>Sets the given flags on the items FirstItemNo to LastItemNo, both included.</summary>
+        public void SetItem_Flags(UInt16 FirstItemNo, UInt16 LastItemNo, tListItemFlags flags)
+        {
+            for (Int32 i = FirstItemNo; i <= LastItemNo; i++)
+                myFlags[i] |= flags;
         }
         
         public CAttrValueListValueBase ()
@@ -355,7 +383,7 @@ namespace DeviceDriver.Types
     /// Unsigned attribute of 1 byte; the Enum and BitEnum subclasses reuse the storage and change
     /// only the base type.
     /// </summary>
-    public class CAttrValueUnsignedInteger1 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger1
+    public class CAttrValueUnsignedInteger1 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger1, IParamValue
     {
         protected  byte	m_value;
         protected override void   RefClone()
@@ -387,6 +415,10 @@ namespace DeviceDriver.Types
         { return value.ToString(); }
         public override System.Type   GetType()
         { return typeof(IAttrValueUnsignedInteger1); }
+        public byte[] GetValueBytes()
+        { return UnsignedToBytes(value, 1); }
+        public void SetValueBytes(byte[] bytes, ref int position)
+        { value = (byte)UnsignedFromBytes(bytes, ref position, 1); }
     }
 
     /// <summary>
@@ -410,7 +442,7 @@ namespace DeviceDriver.Types
         { return typeof(IAttrValueBitEnum1); }
     }
 
-    public class CAttrValueUnsignedInteger2 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger2
+    public class CAttrValueUnsignedInteger2 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger2, IParamValue
     {
         protected ushort m_value;
         protected override void   RefClone()
@@ -438,6 +470,10 @@ namespace DeviceDriver.Types
         { return value.ToString(); }
         public override System.Type   GetType()
         { return typeof(IAttrValueUnsignedInteger2); }
+        public byte[] GetValueBytes()
+        { return UnsignedToBytes(value, 2); }
+        public void SetValueBytes(byte[] bytes, ref int position)
+        { value = (ushort)UnsignedFromBytes(bytes, ref position, 2); }
     }
 
     public class CAttrValueBitEnum2 : CAttrValueUnsignedInteger2, IAttrValueBitEnum2
@@ -463,7 +499,7 @@ namespace DeviceDriver.Types
     /// set but don't fit that size.
     /// </summary>
     public class CAttrValueUnsignedInteger3 : CAttrValueSingleValueBase,
-                                              IAttrValueUnsignedInteger3
+                                              IAttrValueUnsignedInteger3, IParamValue
     {
         protected  UInt32	m_value;
         protected override void   RefClone()
@@ -491,6 +527,10 @@ namespace DeviceDriver.Types
         { return value.ToString(); }
         public override System.Type   GetType()
         { return typeof(IAttrValueUnsignedInteger3); }
+        public byte[] GetValueBytes()
+        { return UnsignedToBytes(value, 3); }
+        public void SetValueBytes(byte[] bytes, ref int position)
+        { value = (UInt32)UnsignedFromBytes(bytes, ref position, 3); }
     }
 
     public class CAttrValueBitEnum3 : CAttrValueUnsignedInteger3, IAttrValueBitEnum3
@@ -514,7 +554,7 @@ namespace DeviceDriver.Types
     /// <summary>
     /// Unsigned attribute of 4 bytes; it uses the full UInt32 range.
     /// </summary>
-    public class CAttrValueUnsignedInteger4 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger4
+    public class CAttrValueUnsignedInteger4 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger4, IParamValue
     {
         protected UInt32	m_value;
         protected override void   RefClone()
@@ -542,6 +582,10 @@ namespace DeviceDriver.Types
         { return value.ToString(); }
         public override System.Type   GetType()
         { return typeof(IAttrValueUnsignedInteger4); }
+        public byte[] GetValueBytes()
+        { return UnsignedToBytes(value, 4); }
+        public void SetValueBytes(byte[] bytes, ref int position)
+        { value = (UInt32)UnsignedFromBytes(bytes, ref position, 4); }
     }
 
     public class CAttrValueBitEnum4 : CAttrValueUnsignedInteger4, IAttrValueBitEnum4

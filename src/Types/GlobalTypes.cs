@@ -18,6 +18,57 @@ namespace Types
         Ep = Offline
     }
 
+    /// <summary>
+    /// Handling of a parameter: the lock rule gives 3 when it holds and 1 otherwise. Each part of the
+    /// attribute computation names the pair in its own words; those names are aliases.
+    /// </summary>
+    public enum eHandling
+    {
+        ReadWrite = 1,
+        ReadOnly = 3,
+        // names of the handling when the lock rule holds
+        eHandlingDefault = 3, Emulation = 3, HANDLING_OFF = 3, HANDLING_RO = 3, INACCESSIBLE = 3,
+        Hidden = 3, rw = 3, Disabled = 3, READ_ONLY = 3, performHandlingDisable = 3, eReadOnly = 3,
+        handling_read_write = 3, HANDLING_READ_ONLY = 3, Refuse = 3, READ_OFF = 3,
+        HND__OFFLINE_NOT_OK = 3, Dependencies = 3, ReadHandling = 3, NotAccessible = 3, enable = 3,
+        eHandling_None = 3, readOnly = 3, isHandlingLock = 3, NOT_FREE = 3, HC_Initializing = 3,
+        access_denied = 3,
+        // names of the handling otherwise
+        eHandlingEditable = 1, Read = 1, HANDLING_ON = 1, HANDLING_RW = 1, READ_WRITE = 1, ronly = 1,
+        r = 1, performHandlingEnable = 1, eReadWrite = 1, handling_read = 1, HANDLING_READ_WRITE = 1,
+        Enable = 1, POSSIBLE = 1, HND__ONLINE_OK = 1, ReadOptional = 1, ReadWriteHandling = 1,
+        Readonly = 1, disable = 1, eHandling_Read = 1, readWrite = 1, isHandlingEdt = 1, READONLY = 1,
+        HC_Normal = 1, access_all = 1
+    }
+
+    /// <summary>
+    /// Flags of an attribute value. Invalid marks a value that waits for its computation; every
+    /// computation clears it when done, and each part of the attribute computation names it in its
+    /// own words: those names are aliases.
+    /// </summary>
+    [Flags]
+    public enum tAttributeFlags
+    {
+        Valid = 0x01,
+        Changed = 0x02,
+        Invalid = 0x04,
+        DEVD_AF_COMPUTATION_NECESSARY = Invalid, eAttributeFlagSet1to0 = Invalid, invalid = Invalid,
+        ATTRIBUTE_FLAG_UPDATE_REQ = Invalid, AF_CIL_COMPUTING = Invalid, STALE = Invalid,
+        DefaultNotWritable = Invalid, not_calculated = Invalid, Calculated = Invalid,
+        attrflag_HANDLING = Invalid, ATTRIBUTE_NEEDFORHANDLING_COMPUTATION = Invalid,
+        eFlagAttribute_HandlingIsValid = Invalid, attrattr_fl_changed = Invalid, Flags = Invalid,
+        AF_PERMANENT_NOT_AVAILABLE = Invalid, mask___Attribute_Invalid = Invalid,
+        ATTRIBUTE_FLAG__STORE_DEVICE = Invalid, ComputationPending = Invalid,
+        attrFlagHandlingInvalid = Invalid, Queued = Invalid, TAF_CHG_HANDLING = Invalid,
+        isInvalid = Invalid, eAttributeFlags_IsAlreadyComputing = Invalid, ksComputeOnGet = Invalid,
+        reComputeOnInformSources = Invalid, isHandling = Invalid, SYMBOL = Invalid,
+        flgsATTR_COMPUTE = Invalid, FLAG_UPDATE = Invalid, idxUnknown = Invalid, cRELATION = Invalid,
+        flgAttributeRefreshRelation = Invalid, REFRESH = Invalid, hasChanged = Invalid,
+        attrFlag_RefreshNeeded = Invalid, EF_REFRESH = Invalid, atfChangedByRelation = Invalid,
+        eAF_Update_Ongoing = Invalid, AF_VALUE_INVALID = Invalid, attr_undefined_for_acess = Invalid,
+        aIsNotYetComputed = Invalid
+    }
+
     /// <summary>Basic type of a parameter value.</summary>
     public enum tParamType
     {
@@ -100,6 +151,12 @@ namespace Types
     public interface IAttrValueBitEnum2 : IAttrValueUnsignedInteger2 { }
     public interface IAttrValueBitEnum3 : IAttrValueUnsignedInteger3 { }
     public interface IAttrValueBitEnum4 : IAttrValueUnsignedInteger4 { }
+
+    /// <summary>A parameter value that is a text.</summary>
+    public interface IParamValueString : IAttributeValueBase
+    {
+        String GetValue();
+    }
 
     public interface IAttrValueListValueBase : IAttributeValueBase
     {

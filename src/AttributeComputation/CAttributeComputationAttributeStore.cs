@@ -126,6 +126,11 @@ namespace DeviceDriver.AttributeComputation
             return m_Flags[(int)attr, (int)idx];
         }
 
+        internal void AttributeSetFlags(eAttributeIdx attr, eOnOfflineIdx idx, tAttributeFlags flags)
+        {
+            m_Flags[(int)attr, (int)idx] |= flags;
+        }
+
         internal void AttributeDelFlags(eAttributeIdx attr, eOnOfflineIdx idx, tAttributeFlags flags)
         {
             m_Flags[(int)attr, (int)idx] &= ~flags;
@@ -135,6 +140,7 @@ namespace DeviceDriver.AttributeComputation
         internal void AttributeInformObservers(eAttributeIdx attr, eOnOfflineIdx idx)
         {
             m_Flags[(int)attr, (int)idx] |= tAttributeFlags.Changed;
+            m_DeviceInteraction.InformObservers(attr, idx);
         }
 
         /// <summary>

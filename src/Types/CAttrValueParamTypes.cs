@@ -27,8 +27,9 @@ namespace DeviceDriver.Types
         { return value; }
         public override System.ValueType GetValueAnyType()
         { return value; }
+        /// <summary>ReadOnly or ReadWrite; the enum's other names are aliases of these.</summary>
         public override String GetValueString()
-        { return value.ToString(); }
+        { return value == eHandling.ReadOnly ? "ReadOnly" : value == eHandling.ReadWrite ? "ReadWrite" : ((int)value).ToString(); }
         public override System.Type GetType()
         { return typeof(CAttrValueHandling); }
     }

@@ -74,8 +74,25 @@ namespace Types
     {
         type_unknown = 0,
         type_enum,
-        type_bitEnum
+        type_bitEnum,
+        type_unsigned,
+        type_float,
+        type_visibleString
     }
+
+    /// <summary>How the last read or write of a parameter went, and whether a method edits it.</summary>
+    [Flags]
+    public enum tParamFlags
+    {
+        ReadRequested = 0x01,
+        ValueFromDevice = 0x02,
+        WriteCompleted = 0x04,
+        CommError = 0x08,
+        MethodEdit = 0x10
+    }
+
+    /// <summary>Tells an observer the new value and flags of the attribute Attr of the data set Status.</summary>
+    public delegate void tObserverCallBack(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int Attr, eOnOfflineIdx Status);
 
     public enum eAccessType
     {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace DeviceDriver.Types
 {
@@ -277,6 +278,33 @@ namespace DeviceDriver.Types
 
     internal static class CParamTable
     {
+        /// <summary>A value of the parameter's class that holds its default.</summary>
+        internal static CAttributeValueBase NewValue(eParamIdx param)
+        {
+            tParam_const paramConst = Param_const[(int)param];
+            CAttributeValueBase value = (CAttributeValueBase)Activator.CreateInstance(paramConst.ValueClass, true);
+            AssignValue(value, paramConst.Default);
+            return value;
+        }
+
+        /// <summary>Sets a parameter value from a number or a text, converted to the value's class.</summary>
+        internal static void AssignValue(CAttributeValueBase target, Object value)
+        {
+            CultureInfo culture = CultureInfo.InvariantCulture;
+            if (target is CAttrValueUnsignedInteger1)
+                ((CAttrValueUnsignedInteger1)target).value = Convert.ToByte(value, culture);
+            else if (target is CAttrValueUnsignedInteger2)
+                ((CAttrValueUnsignedInteger2)target).value = Convert.ToUInt16(value, culture);
+            else if (target is CAttrValueUnsignedInteger3)
+                ((CAttrValueUnsignedInteger3)target).value = Convert.ToUInt32(value, culture);
+            else if (target is CAttrValueUnsignedInteger4)
+                ((CAttrValueUnsignedInteger4)target).value = Convert.ToUInt32(value, culture);
+            else if (target is CAttrValueReal4)
+                ((CAttrValueReal4)target).value = Convert.ToSingle(value, culture);
+            else
+                ((CAttrValueVisibleString)target).value = Convert.ToString(value, culture);
+        }
+
         /// <summary>One row per eParamIdx member, in the enum's order.</summary>
         internal static readonly tParam_const[] Param_const = new tParam_const[]
         {

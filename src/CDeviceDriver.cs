@@ -1,5 +1,7 @@
 using System;
+using System.Threading;
 using DeviceDriver.AttributeComputation;
+using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using DeviceDriverAccess;
@@ -37,10 +39,97 @@ namespace DeviceDriver
             return m_ProducerConsumer.AttributeGetValue(attr, idx);
         }
 
-        /// <summary>Sets a parameter from a number or a text; online, it is written to the device.</summary>
+        /// <summary>
+        /// Edits a parameter with a number or a text (online, it is written to the device), then runs
+        /// the methods that its post-edit actions list.
+        /// </summary>
         public void SetParameter(eParamIdx param, Object value, eOnOfflineIdx idx)
         {
             m_ProducerConsumer.SetValue(param, idx, value, null);
+            eAttributeIdx actions;
+            if (Enum.TryParse("attrIdx_" + param.ToString().Substring("idxParam_".Length) + "_cil_post_edit_actions_attr", out actions))
+                RunActions(actions, idx, false);
+        }
+
+        /// <summary>Messages of the DD methods for the user.</summary>
+        public SDKModule SDKModule
+        {
+            get { return m_ProducerConsumer.SDKModule; }
+        }
+
+        /// <summary>Starts the DD method that the attribute defines, with its dialog; the callback tells its end.</summary>
+        public void RunMethod(eAttributeIdx methodAttr, eOnOfflineIdx idx, tMethodExecCallBack callback)
+        {
+            m_ProducerConsumer.TriggerMethodExecute(methodAttr, idx, true, true, callback);
+        }
+
+        /// <summary>
+        /// Starts a download: the download menu's pre-edit actions, the offline data set written to
+        /// the device and checked for erroneous data (METHOD25), then its post-edit actions and, when
+        /// the check counted erroneous data, the warning after the download (METHOD24). An aborted
+        /// pre-edit action ends the download before anything is written. The callback tells the end.
+        /// </summary>
+        public void Download(tMethodExecCallBack callback)
+        {
+            RunOnMethodThread(delegate
+            {
+                if (RunActions(eAttributeIdx.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_pre_edit_actions_attr, eOnOfflineIdx.Online, true) == eMethodExecStatus.Aborted)
+                    return eMethodExecStatus.Aborted;
+                m_ProducerConsumer.CopyDataSet(eOnOfflineIdx.Offline, eOnOfflineIdx.Online);
+                eMethodExecStatus status = RunMethod(CheckErroneousDownloadData);
+                if (status == eMethodExecStatus.Finished)
+                    status = RunActions(eAttributeIdx.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_post_edit_actions_attr, eOnOfflineIdx.Online, true);
+                IParamValue erroneousData = m_ProducerConsumer.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL17_ERRONEOUS_DOWNLOAD_DATA_COUNT, eOnOfflineIdx.Online);
+                if (status == eMethodExecStatus.Finished && ((CAttrValueUnsignedInteger2)erroneousData).value != 0)
+                    status = RunMethod(CheckErroneousDownloadDataFlagAfterDownload);
+                return status;
+            }, callback);
+        }
+
+        private const eAttributeIdx CheckErroneousDownloadData = eAttributeIdx.attrIdx_DTMObjects_0_METHOD25_CheckErroneousDownloadData_cil_method_definition_attr;
+        private const eAttributeIdx CheckErroneousDownloadDataFlagAfterDownload = eAttributeIdx.attrIdx_DTMObjects_0_METHOD24_CheckErroneousDownloadDataFlagAfterDownload_cil_method_definition_attr;
+
+        /// <summary>Runs a method online on the calling method thread, with its dialog.</summary>
+        private eMethodExecStatus RunMethod(eAttributeIdx methodAttr)
+        {
+            eMethodExecStatus status = eMethodExecStatus.Finished;
+            m_ProducerConsumer.TriggerMethodExecute(methodAttr, eOnOfflineIdx.Online, true, false, delegate (eMethodExecStatus end) { status = end; });
+            return status;
+        }
+
+        /// <summary>
+        /// Starts an upload: the upload menu's pre-edit actions, then the device's values read into
+        /// the offline data set. The callback tells the end.
+        /// </summary>
+        public void Upload(tMethodExecCallBack callback)
+        {
+            RunOnMethodThread(delegate
+            {
+                if (RunActions(eAttributeIdx.attrIdx___DDC_addons_0_MENU3___DDC__upload_menu_cil_pre_edit_actions_attr, eOnOfflineIdx.Online, true) == eMethodExecStatus.Aborted)
+                    return eMethodExecStatus.Aborted;
+                m_ProducerConsumer.CopyDataSet(eOnOfflineIdx.Online, eOnOfflineIdx.Offline);
+                return eMethodExecStatus.Finished;
+            }, callback);
+        }
+
+        private static void RunOnMethodThread(Func<eMethodExecStatus> sequence, tMethodExecCallBack callback)
+        {
+            Thread thread = new Thread(delegate () { callback(sequence()); });
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        /// <summary>Runs the methods that an actions attribute lists, one after another, until one aborts.</summary>
+        private eMethodExecStatus RunActions(eAttributeIdx actionsAttr, eOnOfflineIdx idx, bool guiAllowed)
+        {
+            CAttrValueActions actions = (CAttrValueActions)m_ProducerConsumer.AttributeGetValue(actionsAttr, idx);
+            eMethodExecStatus status = eMethodExecStatus.Finished;
+            for (UInt16 item = 0; item < actions.GetItemCount() && status == eMethodExecStatus.Finished; item++)
+            {
+                eAttributeIdx method = CAttributeIdTable.GetTLOAttributeId(actions.GetItemAttribute_TLOId(item), (int)eTLOKind.Method);
+                m_ProducerConsumer.TriggerMethodExecute(method, idx, guiAllowed, false, delegate (eMethodExecStatus end) { status = end; });
+            }
+            return status;
         }
 
         /// <summary>Reads a parameter from the device.</summary>
@@ -60,6 +149,19 @@ namespace DeviceDriver
             m_ProducerConsumer.StopObserve(attr, idx, callBack);
         }
 
+        /// <summary>Bytes as text for editing: two hex digits a byte, separated by blanks.</summary>
+        public static String ConvertByteArrayToString(byte[] bytes)
+        {
+            return BitConverter.ToString(bytes).Replace('-', ' ');
+        }
+
+        /// <summary>The bytes of a text of hex digit pairs, separated by blanks.</summary>
+        public static byte[] ConvertStringToByteArray(String text)
+        {
+            String[] pairs = text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            return Array.ConvertAll(pairs, pair => Convert.ToByte(pair, 16));
+        }
+
         /// <summary>Reports a failure of the driver's own code to the given log; the caller goes on.</summary>
         public static void Fail(String message, ILog failLog)
         {
@@ -69,8 +171,13 @@ namespace DeviceDriver
         /// <summary>Reports a failure when the condition does not hold; the caller goes on.</summary>
         public static void Assert(bool condition, String message)
         {
+            Assert(condition, message, log);
+        }
+
+        public static void Assert(bool condition, String message, ILog failLog)
+        {
             if (!condition)
-                Fail(message, log);
+                Fail(message, failLog);
         }
     }
 }

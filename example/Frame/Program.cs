@@ -3,8 +3,13 @@
 //   get <attribute> online|offline
 //   set <parameter> <value> online|offline
 //   read <parameter>
+//   method <attribute> online|offline
+//   download
+//   upload
 //   quit
+// A DD method's dialog is printed, and the next line answers it: ok, cancel, a value or a choice.
 using System;
+using System.Threading;
 using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceStandIn;
@@ -22,6 +27,7 @@ namespace Frame
             logs.Threshold = log4net.Core.Level.Warn;
             CDeviceDriver driver = new CDeviceDriver();
             driver.Connect(new SDKFFProtocol(new FieldDevice()));
+            driver.SDKModule.MessageShown += message => Console.WriteLine("message: " + message);
             Console.WriteLine("connected");
             String line;
             while ((line = Console.ReadLine()) != null)
@@ -42,6 +48,16 @@ namespace Frame
                     }
                     else if (words[0] == "read" && words.Length == 2)
                         Console.WriteLine(Show(driver.ReadParameter(Parse<eParamIdx>(words[1]))));
+                    else if (words[0] == "method" && words.Length == 3)
+                    {
+                        eAttributeIdx method = Parse<eAttributeIdx>(words[1]);
+                        eOnOfflineIdx idx = Parse<eOnOfflineIdx>(words[2]);
+                        RunWithDialogs(driver, done => driver.RunMethod(method, idx, done));
+                    }
+                    else if (words[0] == "download" && words.Length == 1)
+                        RunWithDialogs(driver, done => driver.Download(done));
+                    else if (words[0] == "upload" && words.Length == 1)
+                        RunWithDialogs(driver, done => driver.Upload(done));
                     else
                         Console.WriteLine("error: unknown command: " + line);
                 }
@@ -51,6 +67,51 @@ namespace Frame
                 }
             }
             return 0;
+        }
+
+        /// <summary>
+        /// Starts a run of DD methods and waits for its end; each dialog that it opens is printed and
+        /// answered with the next input line.
+        /// </summary>
+        private static void RunWithDialogs(CDeviceDriver driver, Action<tMethodExecCallBack> start)
+        {
+            eMethodExecStatus end = eMethodExecStatus.Finished;
+            ManualResetEvent finished = new ManualResetEvent(false);
+            start(status => { end = status; finished.Set(); });
+            while (!finished.WaitOne(20))
+            {
+                int elems = GuiValue(driver, eAttributeIdx.attrIdx___DDC_addons_0_LOCAL25___DDC__MethodGUI_VisibleElems__ParamValueAttr);
+                if ((elems & VisibleButton1) == 0)
+                    continue;
+                Console.WriteLine("dialog: " + Show(driver.GetAttribute(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL23___DDC__MethodGUI_Prompt__ParamValueAttr, eOnOfflineIdx.Offline)));
+                if ((elems & VisibleEdit) != 0)
+                    Console.WriteLine("value: " + Show(driver.GetAttribute(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL29___DDC__MethodGUI_EditValue__ParamValueAttr, eOnOfflineIdx.Offline)));
+                if ((elems & VisibleChoices) != 0)
+                    Console.WriteLine("choices: " + Show(driver.GetAttribute(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL30___DDC__MethodGUI_Choices__ParamValueAttr, eOnOfflineIdx.Offline)));
+                String answer = (Console.ReadLine() ?? "cancel").Trim();
+                if (answer == "cancel")
+                    driver.SetParameter(eParamIdx.idxParam___DDC_addons_0_LOCAL27___DDC__MethodGUI_ButtonBarAbort_Enum, ButtonActivated, eOnOfflineIdx.Offline);
+                else
+                {
+                    if (answer != "ok" && (elems & VisibleEdit) != 0)
+                        driver.SetParameter(eParamIdx.idxParam___DDC_addons_0_LOCAL29___DDC__MethodGUI_EditValue, answer, eOnOfflineIdx.Offline);
+                    if (answer != "ok" && (elems & VisibleChoices) != 0)
+                        driver.SetParameter(eParamIdx.idxParam___DDC_addons_0_LOCAL31___DDC__MethodGUI_SelectedChoice, answer, eOnOfflineIdx.Offline);
+                    driver.SetParameter(eParamIdx.idxParam___DDC_addons_0_LOCAL26___DDC__MethodGUI_DialogButton1_Enum, ButtonActivated, eOnOfflineIdx.Offline);
+                }
+                // the dialog closes once the method has taken the answer
+                while (!finished.WaitOne(20) && (GuiValue(driver, eAttributeIdx.attrIdx___DDC_addons_0_LOCAL25___DDC__MethodGUI_VisibleElems__ParamValueAttr) & VisibleButton1) != 0)
+                {
+                }
+            }
+            Console.WriteLine(end == eMethodExecStatus.Finished ? "finished" : "aborted");
+        }
+
+        private const int VisibleEdit = 0x04, VisibleChoices = 0x08, VisibleButton1 = 0x10, ButtonActivated = 2;
+
+        private static int GuiValue(CDeviceDriver driver, eAttributeIdx attr)
+        {
+            return Convert.ToInt32(((IAttrValueSingleValueBase)driver.GetAttribute(attr, eOnOfflineIdx.Offline)).GetValueAnyType());
         }
 
         private static T Parse<T>(String name) where T : struct

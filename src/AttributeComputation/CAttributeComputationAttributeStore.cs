@@ -105,6 +105,22 @@ namespace DeviceDriver.AttributeComputation
             internal set { m_DeviceInteraction = value; }
         }
 
+        public SDKModule SDKModule
+        {
+            get { return m_DeviceInteraction.SDKModule; }
+        }
+
+        public Object TriggerObserve(eAttributeIdx attr, eOnOfflineIdx idx, out tAttributeFlags attrFlags, out tParamFlags paramFlags)
+        {
+            return m_DeviceInteraction.TriggerObserve(attr, idx, out attrFlags, out paramFlags);
+        }
+
+        /// <summary>A DD method reaches the device interaction that this computation is joined to.</summary>
+        public static explicit operator CProducerConsumer(CAttributeComputation me)
+        {
+            return me.m_DeviceInteraction;
+        }
+
         /// <summary>
         /// The attribute's value as it is stored; a value attribute gives its parameter's value.
         /// </summary>
@@ -121,9 +137,11 @@ namespace DeviceDriver.AttributeComputation
             m_Values[(int)attr, (int)idx] = value;
         }
 
+        /// <summary>The attribute's flags; Valid while it does not wait for its computation.</summary>
         internal tAttributeFlags AttributeGetFlags(eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            return m_Flags[(int)attr, (int)idx];
+            tAttributeFlags flags = m_Flags[(int)attr, (int)idx];
+            return (flags & tAttributeFlags.Invalid) != 0 ? flags & ~tAttributeFlags.Valid : flags | tAttributeFlags.Valid;
         }
 
         internal void AttributeSetFlags(eAttributeIdx attr, eOnOfflineIdx idx, tAttributeFlags flags)

@@ -1,3 +1,4 @@
+using System;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;
@@ -9,5 +10,8 @@ namespace DeviceDriver.AttributeComputation
     {
         IAttributeValueBase AttributeGetValue(eAttributeIdx attr, eOnOfflineIdx idx);
         CProducerConsumer DeviceInteraction { get; }
+        SDKModule SDKModule { get; }
+        /// <summary>The attribute's value with its flags and, for a value attribute, its parameter's flags.</summary>
+        Object TriggerObserve(eAttributeIdx attr, eOnOfflineIdx idx, out tAttributeFlags attrFlags, out tParamFlags paramFlags);
     }
 }

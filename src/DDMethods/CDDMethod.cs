@@ -4,6 +4,7 @@ using System.Text;
 using System.Threading;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.AttributeIdTable;
+using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.DDMethods
@@ -3616,7 +3617,10 @@ namespace DeviceDriver.DDMethods
 
             public bool WaitGetReceivedData(int timeOutMsec, out global::Types.IAttributeValueBase value, out global::Types.tAttributeFlags attrflags, out global::Types.tParamFlags paramflags, out int Attr, out global::Types.eOnOfflineIdx Status)
             {
-                bool timedOut = !_ReceivedEvent.WaitOne(timeOutMsec, false);
+                // Notifications that came in one after another share one signal of the event, so
+                // the wait is only for an empty queue.
+                bool timedOut = false;
+                while (!timedOut && _receivedCallbacks.Count == 0) timedOut = !_ReceivedEvent.WaitOne(timeOutMsec, false);
                 if (!timedOut)
                 {
                     lock (_receivedCallbacks.SyncRoot)

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using DeviceDriver.AttributeComputation;
+using DeviceDriver.AttributeIdTable;
+using DeviceDriver.DDMethods;
 using DeviceDriver.SDKFFProtocolLib;
 using DeviceDriver.Types;
 using log4net;
@@ -36,10 +39,16 @@ namespace DeviceDriver.DeviceInteraction
         private UInt32 m_VfdHandle;
         private EventOccurReason m_RefreshMode;
         private bool m_UpDownloadActive;
+        private readonly SDKModule m_SDKModule;
+        /// <summary>DD methods run on threads of their own: one of them at a time reaches the store.</summary>
+        private readonly Object m_Lock = new Object();
+        /// <summary>The DD methods, by the attribute of their definition.</summary>
+        private static readonly Dictionary<eAttributeIdx, tDDMethod> methods = FindMethods();
 
         public CProducerConsumer(CAttributeComputation attributeComputation)
         {
             m_AttributeComputation = attributeComputation;
+            m_SDKModule = new SDKModule(this);
             attributeComputation.DeviceInteraction = this;
             attributeComputation.RunRelations(eOnOfflineIdx.Offline);
             attributeComputation.RunRelations(eOnOfflineIdx.Online);
@@ -54,6 +63,32 @@ namespace DeviceDriver.DeviceInteraction
         public CProducerConsumer DeviceInteraction
         {
             get { return this; }
+        }
+
+        public SDKModule SDKModule
+        {
+            get { return m_SDKModule; }
+        }
+
+        private static Dictionary<eAttributeIdx, tDDMethod> FindMethods()
+        {
+            Dictionary<eAttributeIdx, tDDMethod> found = new Dictionary<eAttributeIdx, tDDMethod>();
+            foreach (eAttributeIdx attr in Enum.GetValues(typeof(eAttributeIdx)))
+            {
+                MethodInfo method = typeof(CDDMethod).GetMethod("DDMethod_" + attr, BindingFlags.Static | BindingFlags.NonPublic);
+                if (method != null)
+                    found[attr] = (tDDMethod)Delegate.CreateDelegate(typeof(tDDMethod), method);
+            }
+            return found;
+        }
+
+        /// <summary>
+        /// Runs the DD method that the attribute defines, on a thread of its own or on the caller's,
+        /// and reports its end through the callback.
+        /// </summary>
+        public void TriggerMethodExecute(eAttributeIdx methodAttr, eOnOfflineIdx idx, bool guiAllowed, bool newThread, tMethodExecCallBack callback)
+        {
+            CDDMethodThread.Run(methods[methodAttr], m_AttributeComputation, methodAttr, idx, guiAllowed, newThread, callback);
         }
 
         /// <summary>Set while the driver reads all parameters again; the relations then skip their work.</summary>
@@ -106,20 +141,26 @@ namespace DeviceDriver.DeviceInteraction
         /// <summary>The attribute's value, computed first when it waits for its computation.</summary>
         public IAttributeValueBase AttributeGetValue(eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            tStartCompute startCompute = CAttributeComputation.Attribute_const[(int)attr].StartCompute;
-            if (startCompute != null && (m_AttributeComputation.AttributeGetFlags(attr, idx) & tAttributeFlags.Invalid) != 0)
-                startCompute(m_AttributeComputation, attr, idx);
-            return m_AttributeComputation.AttributeGetValue(attr, idx);
+            lock (m_Lock)
+            {
+                tStartCompute startCompute = CAttributeComputation.Attribute_const[(int)attr].StartCompute;
+                if (startCompute != null && (m_AttributeComputation.AttributeGetFlags(attr, idx) & tAttributeFlags.Invalid) != 0)
+                    startCompute(m_AttributeComputation, attr, idx);
+                return m_AttributeComputation.AttributeGetValue(attr, idx);
+            }
         }
 
         /// <summary>The attribute's value with its flags and, for a value attribute, its parameter's flags.</summary>
         public Object TriggerObserve(eAttributeIdx attr, eOnOfflineIdx idx, out tAttributeFlags attrFlags, out tParamFlags paramFlags)
         {
-            IAttributeValueBase value = AttributeGetValue(attr, idx);
-            attrFlags = m_AttributeComputation.AttributeGetFlags(attr, idx);
-            eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
-            paramFlags = param == eParamIdx.noParamIdx ? 0 : m_ParamFlags[(int)param];
-            return value;
+            lock (m_Lock)
+            {
+                IAttributeValueBase value = AttributeGetValue(attr, idx);
+                attrFlags = m_AttributeComputation.AttributeGetFlags(attr, idx);
+                eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
+                paramFlags = param == eParamIdx.noParamIdx ? 0 : m_ParamFlags[(int)param];
+                return value;
+            }
         }
 
         public void StartObserve(eAttributeIdx attr, eOnOfflineIdx idx, tObserverCallBack callBack)
@@ -180,15 +221,18 @@ namespace DeviceDriver.DeviceInteraction
 
         public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx idx)
         {
-            CAttributeValueBase value = m_Values[(int)param, (int)idx];
-            if (value == null)
+            lock (m_Lock)
             {
-                if (IsOnDevice(param, idx))
-                    return ReadFromDevice(param);
-                value = CParamTable.NewValue(param);
-                m_Values[(int)param, (int)idx] = value;
+                CAttributeValueBase value = m_Values[(int)param, (int)idx];
+                if (value == null)
+                {
+                    if (IsOnDevice(param, idx))
+                        return Read(param);
+                    value = CParamTable.NewValue(param);
+                    m_Values[(int)param, (int)idx] = value;
+                }
+                return (IParamValue)value;
             }
-            return (IParamValue)value;
         }
 
         /// <summary>
@@ -197,11 +241,14 @@ namespace DeviceDriver.DeviceInteraction
         /// </summary>
         public void Destroy(eParamIdx param, eOnOfflineIdx idx)
         {
-            m_Values[(int)param, (int)idx] = null;
-            if (IsOnDevice(param, idx))
-                ReadFromDevice(param);
-            else
-                ParameterChanged(param, idx);
+            lock (m_Lock)
+            {
+                m_Values[(int)param, (int)idx] = null;
+                if (idx == eOnOfflineIdx.Online)
+                    Read(param);
+                else
+                    ParameterChanged(param, idx);
+            }
         }
 
         /// <summary>
@@ -211,37 +258,79 @@ namespace DeviceDriver.DeviceInteraction
         /// </summary>
         public void SetValue(eParamIdx param, eOnOfflineIdx idx, Object value, Action writeCompleted)
         {
-            CAttributeValueBase newValue = CParamTable.NewValue(param);
-            CParamTable.AssignValue(newValue, value);
-            if (IsOnDevice(param, idx))
+            lock (m_Lock)
             {
-                m_ParamFlags[(int)param] &= ~(tParamFlags.WriteCompleted | tParamFlags.CommError);
-                tParam_const paramConst = CParamTable.Param_const[(int)param];
-                CSDKFFFmsWriteIndexRequest request = paramConst.SubIndex == 0 ? new CSDKFFFmsWriteIndexRequest() : new CSDKFFFmsWriteSubIndexRequest();
-                request.VfdHandle = m_VfdHandle;
-                request.Index = DeviceIndex(paramConst);
-                request.RequestData = ((IParamValue)newValue).GetValueBytes();
-                if (paramConst.SubIndex == 0)
-                    m_Fieldbus.FmsWriteIndex(request);
-                else
+                CAttributeValueBase newValue = CParamTable.NewValue(param);
+                CParamTable.AssignValue(newValue, value);
+                if (IsOnDevice(param, idx))
                 {
-                    ((CSDKFFFmsWriteSubIndexRequest)request).SubIndex = paramConst.SubIndex;
-                    m_Fieldbus.FmsWriteSubIndex((CSDKFFFmsWriteSubIndexRequest)request);
+                    m_ParamFlags[(int)param] &= ~(tParamFlags.WriteCompleted | tParamFlags.CommError);
+                    tParam_const paramConst = CParamTable.Param_const[(int)param];
+                    CSDKFFFmsWriteIndexRequest request = paramConst.SubIndex == 0 ? new CSDKFFFmsWriteIndexRequest() : new CSDKFFFmsWriteSubIndexRequest();
+                    request.VfdHandle = m_VfdHandle;
+                    request.Index = DeviceIndex(paramConst);
+                    request.RequestData = ((IParamValue)newValue).GetValueBytes();
+                    if (paramConst.SubIndex == 0)
+                        m_Fieldbus.FmsWriteIndex(request);
+                    else
+                    {
+                        ((CSDKFFFmsWriteSubIndexRequest)request).SubIndex = paramConst.SubIndex;
+                        m_Fieldbus.FmsWriteSubIndex((CSDKFFFmsWriteSubIndexRequest)request);
+                    }
+                    m_ResponseCodes[(int)param] = request.ErrorCode;
+                    if (request.ErrorClass != 0)
+                    {
+                        m_ParamFlags[(int)param] |= tParamFlags.CommError;
+                        EmitError("writing " + DevParameterGetName(param) + " failed: error class " + request.ErrorClass + ", code " + request.ErrorCode);
+                        InformObservers(CAttributeIdx.ParamIdx2ValueAttrIdx(param), idx);
+                        return;
+                    }
+                    m_ParamFlags[(int)param] |= tParamFlags.WriteCompleted;
                 }
-                m_ResponseCodes[(int)param] = request.ErrorCode;
-                if (request.ErrorClass != 0)
-                {
-                    m_ParamFlags[(int)param] |= tParamFlags.CommError;
-                    EmitError("writing " + DevParameterGetName(param) + " failed: error class " + request.ErrorClass + ", code " + request.ErrorCode);
-                    InformObservers(CAttributeIdx.ParamIdx2ValueAttrIdx(param), idx);
-                    return;
-                }
-                m_ParamFlags[(int)param] |= tParamFlags.WriteCompleted;
+                m_Values[(int)param, (int)idx] = newValue;
+                ParameterChanged(param, idx);
+                if (writeCompleted != null)
+                    writeCompleted();
             }
-            m_Values[(int)param, (int)idx] = newValue;
-            ParameterChanged(param, idx);
-            if (writeCompleted != null)
-                writeCompleted();
+        }
+
+        /// <summary>
+        /// Copies the device's parameters from one data set to the other while UpDownloadActive is
+        /// set: online to offline reads each one from the device; offline to online writes each one
+        /// that the offline data set holds.
+        /// </summary>
+        internal void CopyDataSet(eOnOfflineIdx from, eOnOfflineIdx to)
+        {
+            lock (m_Lock)
+            {
+                m_UpDownloadActive = true;
+                try
+                {
+                    for (int param = 0; param < ParamCount; param++)
+                    {
+                        if (CParamTable.Param_const[param].IsLocal || (from == eOnOfflineIdx.Offline && m_Values[param, (int)from] == null))
+                            continue;
+                        if (from == eOnOfflineIdx.Online)
+                            Destroy((eParamIdx)param, from);
+                        CopyValue((eParamIdx)param, from, to);
+                    }
+                    // a relation that saw a changed parameter of the offline set may have discarded
+                    // values copied before it: they are copied again
+                    for (int param = 0; param < ParamCount; param++)
+                        if (to == eOnOfflineIdx.Offline && !CParamTable.Param_const[param].IsLocal && m_Values[param, (int)to] == null)
+                            CopyValue((eParamIdx)param, from, to);
+                }
+                finally
+                {
+                    m_UpDownloadActive = false;
+                }
+            }
+        }
+
+        private void CopyValue(eParamIdx param, eOnOfflineIdx from, eOnOfflineIdx to)
+        {
+            IParamValue value = DevParameterGetValue(param, from);
+            SetValue(param, to, value is IParamValueString ? ((IParamValueString)value).GetValue() : (Object)((IAttrValueSingleValueBase)value).GetValueAnyType(), null);
         }
 
         /// <summary>True for an online value that the connected device holds.</summary>
@@ -256,19 +345,20 @@ namespace DeviceDriver.DeviceInteraction
         }
 
         /// <summary>
-        /// Reads the parameter's online value from the device. Observers see ReadRequested while the
-        /// read runs, then ValueFromDevice or, when it fails, CommError; a failed read leaves the
-        /// parameter's default.
+        /// Reads the parameter's online value from the device; a value that the device does not
+        /// hold is taken from its default. Observers see ReadRequested while the read runs, then
+        /// ValueFromDevice or, when it fails, CommError; a failed read leaves the parameter's default.
         /// </summary>
-        private IParamValue ReadFromDevice(eParamIdx param)
+        private IParamValue Read(eParamIdx param)
         {
             const eOnOfflineIdx idx = eOnOfflineIdx.Online;
+            tParam_const paramConst = CParamTable.Param_const[(int)param];
+            CAttributeValueBase value = CParamTable.NewValue(param);
+            m_Values[(int)param, (int)idx] = value;
             m_ParamFlags[(int)param] = (m_ParamFlags[(int)param] | tParamFlags.ReadRequested) & ~(tParamFlags.ValueFromDevice | tParamFlags.CommError);
             InformObservers(CAttributeIdx.ParamIdx2ValueAttrIdx(param), idx);
-            tParam_const paramConst = CParamTable.Param_const[(int)param];
             CSDKFFFmsServiceError error = new CSDKFFFmsServiceError();
-            byte[] data = (byte[])m_Fieldbus.FmsRead(m_VfdHandle, DeviceIndex(paramConst), paramConst.SubIndex, error);
-            CAttributeValueBase value = CParamTable.NewValue(param);
+            byte[] data = IsOnDevice(param, idx) ? (byte[])m_Fieldbus.FmsRead(m_VfdHandle, DeviceIndex(paramConst), paramConst.SubIndex, error) : ((IParamValue)value).GetValueBytes();
             m_ParamFlags[(int)param] &= ~tParamFlags.ReadRequested;
             m_ResponseCodes[(int)param] = error.ErrorCode;
             if (error.ErrorClass != 0)
@@ -282,7 +372,6 @@ namespace DeviceDriver.DeviceInteraction
                 ((IParamValue)value).SetValueBytes(data, ref position);
                 m_ParamFlags[(int)param] |= tParamFlags.ValueFromDevice;
             }
-            m_Values[(int)param, (int)idx] = value;
             ParameterChanged(param, idx);
             return (IParamValue)value;
         }
@@ -296,9 +385,15 @@ namespace DeviceDriver.DeviceInteraction
                 return tParamType.type_enum;
             if (valueClass == typeof(CAttrValueReal4))
                 return tParamType.type_float;
-            if (valueClass == typeof(CAttrValueVisibleString))
+            if (valueClass == typeof(CParamValueString))
                 return tParamType.type_visibleString;
             return tParamType.type_unsigned;
+        }
+
+        /// <summary>The TLO id of the parameter's enumeration list; 0 for a parameter without one.</summary>
+        public Int16 DevParameterGetTLOId(eParamIdx param)
+        {
+            return CAttributeIdTable.GetParamEnumListTLOId(param);
         }
 
         /// <summary>The parameter's name: its block and its name in the block.</summary>

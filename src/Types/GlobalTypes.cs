@@ -91,6 +91,16 @@ namespace Types
         MethodEdit = 0x10
     }
 
+    /// <summary>How a DD method ended.</summary>
+    public enum eMethodExecStatus
+    {
+        Finished = 0,
+        Aborted = 1
+    }
+
+    /// <summary>Tells the starter of a DD method that it has ended.</summary>
+    public delegate void tMethodExecCallBack(eMethodExecStatus status);
+
     /// <summary>Tells an observer the new value and flags of the attribute Attr of the data set Status.</summary>
     public delegate void tObserverCallBack(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int Attr, eOnOfflineIdx Status);
 

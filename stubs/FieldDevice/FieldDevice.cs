@@ -43,6 +43,9 @@ namespace DeviceStandIn
             if (!m_Objects.ContainsKey(key))
                 return false;
             m_Objects[key] = (byte[])data.Clone();
+            // a block takes the target mode of its MODE_BLK (relative index 5) at once as its actual mode
+            if ((index - FirstBlockIndex) % BlockSpacing == 5 && subIndex == 1)
+                m_Objects[new KeyValuePair<uint, uint>(index, 2)] = (byte[])data.Clone();
             return true;
         }
 

@@ -157,10 +157,16 @@ namespace DeviceDriver.DeviceInteraction
             {
                 IAttributeValueBase value = AttributeGetValue(attr, idx);
                 attrFlags = m_AttributeComputation.AttributeGetFlags(attr, idx);
-                eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
-                paramFlags = param == eParamIdx.noParamIdx ? 0 : m_ParamFlags[(int)param];
+                paramFlags = ValueAttrParamFlags(attr);
                 return value;
             }
+        }
+
+        /// <summary>The flags of a value attribute's parameter; none for any other attribute.</summary>
+        private tParamFlags ValueAttrParamFlags(eAttributeIdx attr)
+        {
+            eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
+            return param == eParamIdx.noParamIdx ? 0 : m_ParamFlags[(int)param];
         }
 
         public void StartObserve(eAttributeIdx attr, eOnOfflineIdx idx, tObserverCallBack callBack)
@@ -196,8 +202,7 @@ namespace DeviceDriver.DeviceInteraction
             }
             IAttributeValueBase value = m_AttributeComputation.AttributeGetValue(attr, idx);
             tAttributeFlags attrFlags = m_AttributeComputation.AttributeGetFlags(attr, idx);
-            eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
-            tParamFlags paramFlags = param == eParamIdx.noParamIdx ? 0 : m_ParamFlags[(int)param];
+            tParamFlags paramFlags = ValueAttrParamFlags(attr);
             foreach (tObserverCallBack observer in observers)
                 observer(value, attrFlags, paramFlags, (int)attr, idx);
         }
